@@ -9,6 +9,94 @@ namespace BestPropX.Prop1DataSetTableAdapters {
         "esigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class Property1TableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        /// <summary>
+        ///The Property1 columns in the order of the parameters of Insert and Update; both commands are built from it.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private static readonly string[] _columns = new string[] {
+                "Name1", "PropertyID", "Picture1", "StreetNo", "Direction", "Street", "UnitNo", "City", "State", "Zip", "MapCode", "Owners",
+                "OwnersPhone1", "OwnersPhone2", "OwnersEmail", "OwnersWebsite", "Tenants", "TenantsPhone1", "TenantsPhone2", "Status", "ListPrice",
+                "SoldPrice", "Type", "ListDate", "ClosedDate", "CrossStreets", "Directions", "ThomasGuideNo", "APNo", "Bed", "SqFt", "LotSize",
+                "AddCode", "AddsInOn", "NextOpenHouse", "Baths", "Heat", "Zone", "SignOrderedOn", "FamilyRoom", "Cool", "Garage", "ListingExpiresOn",
+                "Completed", "Dining", "YearBuilt", "Foundation", "FirePlace", "Pool", "Assoc", "Remarks", "ToShow", "LockBox", "Located",
+                "AgentNotes", "ListOffice", "ListAgentPicture", "ListAgent", "AgentOfficePhone", "AgentExtension", "AgentCellPhone", "AgentPager",
+                "AgentEmail", "AgentWebsite", "ListType", "AgentCommission", "Terms", "SellOffice", "SellAgent", "MLS1", "MLS1IDNo", "MLS2",
+                "MLS2IDNo", "MLS3", "MLS3IDNo", "Search1", "Search1Value", "DataPath1", "ForeColor1", "NetworkVersion"};
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected internal global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        /// <summary>
+        ///Builds InsertCommand (80 parameters: the columns) and UpdateCommand (241 parameters: the new values,
+        ///Original_ID, then an IsNull flag and the original value for each column) on the adapter's connection.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            this._adapter.InsertCommand = new global::System.Data.OleDb.OleDbCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            string[] placeholders = new string[_columns.Length];
+            string[] assignments = new string[_columns.Length];
+            string[] conditions = new string[_columns.Length];
+            for (int i = 0; (i < _columns.Length); i = (i + 1)) {
+                placeholders[i] = "?";
+                assignments[i] = ("[" + _columns[i] + "] = ?");
+                conditions[i] = ("((? = 1 AND [" + _columns[i] + "] IS NULL) OR ([" + _columns[i] + "] = ?))");
+                this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter(_columns[i], ColumnType(_columns[i])));
+                this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter(_columns[i], ColumnType(_columns[i])));
+            }
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ID", global::System.Data.OleDb.OleDbType.Integer));
+            for (int i = 0; (i < _columns.Length); i = (i + 1)) {
+                this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter(("IsNull_" + _columns[i]), global::System.Data.OleDb.OleDbType.Integer));
+                this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter(("Original_" + _columns[i]), ColumnType(_columns[i])));
+            }
+            this._adapter.InsertCommand.CommandText = ("INSERT INTO [Property1] ([" + string.Join("], [", _columns) + "]) VALUES (" + string.Join(", ", placeholders) + ")");
+            this._adapter.UpdateCommand.CommandText = ("UPDATE [Property1] SET " + string.Join(", ", assignments) + " WHERE (([ID] = ?) AND " + string.Join(" AND ", conditions) + ")");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private static global::System.Data.OleDb.OleDbType ColumnType(string column) {
+            if ((column == "Search1")) {
+                return global::System.Data.OleDb.OleDbType.Boolean;
+            }
+            return global::System.Data.OleDb.OleDbType.WChar;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::BestPropX.Properties.Settings.Default.Prop1ConnectionString;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
