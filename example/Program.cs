@@ -11,10 +11,11 @@ if (File.Exists(database))
     Console.WriteLine(database + " already exists; give a folder without one.");
     return 1;
 }
+Directory.CreateDirectory(folder);
 AppDomain.CurrentDomain.SetData("DataDirectory", folder);
 
 // The part that the database program plays for a real Access file: an empty Property1 table.
-using (var connection = new SqliteConnection("Data Source=" + database))
+using (var connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = database }.ToString()))
 {
     connection.Open();
     using var command = connection.CreateCommand();
