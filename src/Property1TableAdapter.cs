@@ -107,7 +107,7 @@ namespace BestPropX.Prop1DataSetTableAdapters {
             if ((Name1 == null)) {
                 // Index 0 is the first placeholder in the insert statement. Every index from here
                 // to 79 must match the position of its column in that statement.
-                this.Adapter.InsertCommand.Parameters[0].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
                 // The string is boxed as it is. No trimming, length check or format check happens
@@ -116,115 +116,115 @@ namespace BestPropX.Prop1DataSetTableAdapters {
                 this.Adapter.InsertCommand.Parameters[0].Value = ((object)(Name1));
             }
             if ((PropertyID == null)) {
-                this.Adapter.InsertCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[1].Value = ((object)(PropertyID));
             }
             if ((Picture1 == null)) {
-                this.Adapter.InsertCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[2].Value = ((object)(Picture1));
             }
             if ((StreetNo == null)) {
-                this.Adapter.InsertCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[3].Value = ((object)(StreetNo));
             }
             if ((Direction == null)) {
-                this.Adapter.InsertCommand.Parameters[4].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[4].Value = ((object)(Direction));
             }
             if ((Street == null)) {
-                this.Adapter.InsertCommand.Parameters[5].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[5].Value = ((object)(Street));
             }
             if ((UnitNo == null)) {
-                this.Adapter.InsertCommand.Parameters[6].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[6].Value = ((object)(UnitNo));
             }
             if ((City == null)) {
-                this.Adapter.InsertCommand.Parameters[7].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[7].Value = ((object)(City));
             }
             if ((State == null)) {
-                this.Adapter.InsertCommand.Parameters[8].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[8].Value = ((object)(State));
             }
             if ((Zip == null)) {
-                this.Adapter.InsertCommand.Parameters[9].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[9].Value = ((object)(Zip));
             }
             if ((MapCode == null)) {
-                this.Adapter.InsertCommand.Parameters[10].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[10].Value = ((object)(MapCode));
             }
             if ((Owners == null)) {
-                this.Adapter.InsertCommand.Parameters[11].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[11].Value = ((object)(Owners));
             }
             if ((OwnersPhone1 == null)) {
-                this.Adapter.InsertCommand.Parameters[12].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[12].Value = ((object)(OwnersPhone1));
             }
             if ((OwnersPhone2 == null)) {
-                this.Adapter.InsertCommand.Parameters[13].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[13].Value = ((object)(OwnersPhone2));
             }
             if ((OwnersEmail == null)) {
-                this.Adapter.InsertCommand.Parameters[14].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[14].Value = ((object)(OwnersEmail));
             }
             if ((OwnersWebsite == null)) {
-                this.Adapter.InsertCommand.Parameters[15].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[15].Value = ((object)(OwnersWebsite));
             }
             if ((Tenants == null)) {
-                this.Adapter.InsertCommand.Parameters[16].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[16].Value = ((object)(Tenants));
             }
             if ((TenantsPhone1 == null)) {
-                this.Adapter.InsertCommand.Parameters[17].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[17].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[17].Value = ((object)(TenantsPhone1));
             }
             if ((TenantsPhone2 == null)) {
-                this.Adapter.InsertCommand.Parameters[18].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[18].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[18].Value = ((object)(TenantsPhone2));
             }
             if ((Status == null)) {
-                this.Adapter.InsertCommand.Parameters[19].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[19].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[19].Value = ((object)(Status));
@@ -233,19 +233,19 @@ namespace BestPropX.Prop1DataSetTableAdapters {
             // conversion to the column's own type happens at execute time, so a value that cannot
             // be converted fails there, not at this assignment.
             if ((ListPrice == null)) {
-                this.Adapter.InsertCommand.Parameters[20].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[20].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[20].Value = ((object)(ListPrice));
             }
             if ((SoldPrice == null)) {
-                this.Adapter.InsertCommand.Parameters[21].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[21].Value = ((object)(SoldPrice));
             }
             if ((Type == null)) {
-                this.Adapter.InsertCommand.Parameters[22].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[22].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[22].Value = ((object)(Type));
@@ -254,277 +254,277 @@ namespace BestPropX.Prop1DataSetTableAdapters {
             // the provider can convert for the column type. For example, if ListDate does not
             // parse as a date, the whole insert fails and no row is written.
             if ((ListDate == null)) {
-                this.Adapter.InsertCommand.Parameters[23].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[23].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[23].Value = ((object)(ListDate));
             }
             if ((ClosedDate == null)) {
-                this.Adapter.InsertCommand.Parameters[24].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[24].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[24].Value = ((object)(ClosedDate));
             }
             if ((CrossStreets == null)) {
-                this.Adapter.InsertCommand.Parameters[25].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[25].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[25].Value = ((object)(CrossStreets));
             }
             if ((Directions == null)) {
-                this.Adapter.InsertCommand.Parameters[26].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[26].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[26].Value = ((object)(Directions));
             }
             if ((ThomasGuideNo == null)) {
-                this.Adapter.InsertCommand.Parameters[27].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[27].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[27].Value = ((object)(ThomasGuideNo));
             }
             if ((APNo == null)) {
-                this.Adapter.InsertCommand.Parameters[28].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[28].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[28].Value = ((object)(APNo));
             }
             if ((Bed == null)) {
-                this.Adapter.InsertCommand.Parameters[29].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[29].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[29].Value = ((object)(Bed));
             }
             if ((SqFt == null)) {
-                this.Adapter.InsertCommand.Parameters[30].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[30].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[30].Value = ((object)(SqFt));
             }
             if ((LotSize == null)) {
-                this.Adapter.InsertCommand.Parameters[31].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[31].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[31].Value = ((object)(LotSize));
             }
             if ((AddCode == null)) {
-                this.Adapter.InsertCommand.Parameters[32].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[32].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[32].Value = ((object)(AddCode));
             }
             if ((AddsInOn == null)) {
-                this.Adapter.InsertCommand.Parameters[33].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[33].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[33].Value = ((object)(AddsInOn));
             }
             if ((NextOpenHouse == null)) {
-                this.Adapter.InsertCommand.Parameters[34].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[34].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[34].Value = ((object)(NextOpenHouse));
             }
             if ((Baths == null)) {
-                this.Adapter.InsertCommand.Parameters[35].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[35].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[35].Value = ((object)(Baths));
             }
             if ((Heat == null)) {
-                this.Adapter.InsertCommand.Parameters[36].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[36].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[36].Value = ((object)(Heat));
             }
             if ((Zone == null)) {
-                this.Adapter.InsertCommand.Parameters[37].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[37].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[37].Value = ((object)(Zone));
             }
             if ((SignOrderedOn == null)) {
-                this.Adapter.InsertCommand.Parameters[38].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[38].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[38].Value = ((object)(SignOrderedOn));
             }
             if ((FamilyRoom == null)) {
-                this.Adapter.InsertCommand.Parameters[39].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[39].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[39].Value = ((object)(FamilyRoom));
             }
             if ((Cool == null)) {
-                this.Adapter.InsertCommand.Parameters[40].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[40].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[40].Value = ((object)(Cool));
             }
             if ((Garage == null)) {
-                this.Adapter.InsertCommand.Parameters[41].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[41].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[41].Value = ((object)(Garage));
             }
             if ((ListingExpiresOn == null)) {
-                this.Adapter.InsertCommand.Parameters[42].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[42].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[42].Value = ((object)(ListingExpiresOn));
             }
             if ((Completed == null)) {
-                this.Adapter.InsertCommand.Parameters[43].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[43].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[43].Value = ((object)(Completed));
             }
             if ((Dining == null)) {
-                this.Adapter.InsertCommand.Parameters[44].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[44].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[44].Value = ((object)(Dining));
             }
             if ((YearBuilt == null)) {
-                this.Adapter.InsertCommand.Parameters[45].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[45].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[45].Value = ((object)(YearBuilt));
             }
             if ((Foundation == null)) {
-                this.Adapter.InsertCommand.Parameters[46].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[46].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[46].Value = ((object)(Foundation));
             }
             if ((FirePlace == null)) {
-                this.Adapter.InsertCommand.Parameters[47].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[47].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[47].Value = ((object)(FirePlace));
             }
             if ((Pool == null)) {
-                this.Adapter.InsertCommand.Parameters[48].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[48].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[48].Value = ((object)(Pool));
             }
             if ((Assoc == null)) {
-                this.Adapter.InsertCommand.Parameters[49].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[49].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[49].Value = ((object)(Assoc));
             }
             if ((Remarks == null)) {
-                this.Adapter.InsertCommand.Parameters[50].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[50].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[50].Value = ((object)(Remarks));
             }
             if ((ToShow == null)) {
-                this.Adapter.InsertCommand.Parameters[51].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[51].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[51].Value = ((object)(ToShow));
             }
             if ((LockBox == null)) {
-                this.Adapter.InsertCommand.Parameters[52].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[52].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[52].Value = ((object)(LockBox));
             }
             if ((Located == null)) {
-                this.Adapter.InsertCommand.Parameters[53].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[53].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[53].Value = ((object)(Located));
             }
             if ((AgentNotes == null)) {
-                this.Adapter.InsertCommand.Parameters[54].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[54].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[54].Value = ((object)(AgentNotes));
             }
             if ((ListOffice == null)) {
-                this.Adapter.InsertCommand.Parameters[55].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[55].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[55].Value = ((object)(ListOffice));
             }
             if ((ListAgentPicture == null)) {
-                this.Adapter.InsertCommand.Parameters[56].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[56].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[56].Value = ((object)(ListAgentPicture));
             }
             if ((ListAgent == null)) {
-                this.Adapter.InsertCommand.Parameters[57].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[57].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[57].Value = ((object)(ListAgent));
             }
             if ((AgentOfficePhone == null)) {
-                this.Adapter.InsertCommand.Parameters[58].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[58].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[58].Value = ((object)(AgentOfficePhone));
             }
             if ((AgentExtension == null)) {
-                this.Adapter.InsertCommand.Parameters[59].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[59].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[59].Value = ((object)(AgentExtension));
             }
             if ((AgentCellPhone == null)) {
-                this.Adapter.InsertCommand.Parameters[60].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[60].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[60].Value = ((object)(AgentCellPhone));
             }
             if ((AgentPager == null)) {
-                this.Adapter.InsertCommand.Parameters[61].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[61].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[61].Value = ((object)(AgentPager));
             }
             if ((AgentEmail == null)) {
-                this.Adapter.InsertCommand.Parameters[62].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[62].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[62].Value = ((object)(AgentEmail));
             }
             if ((AgentWebsite == null)) {
-                this.Adapter.InsertCommand.Parameters[63].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[63].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[63].Value = ((object)(AgentWebsite));
             }
             if ((ListType == null)) {
-                this.Adapter.InsertCommand.Parameters[64].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[64].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[64].Value = ((object)(ListType));
             }
             if ((AgentCommission == null)) {
-                this.Adapter.InsertCommand.Parameters[65].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[65].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[65].Value = ((object)(AgentCommission));
             }
             if ((Terms == null)) {
-                this.Adapter.InsertCommand.Parameters[66].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[66].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[66].Value = ((object)(Terms));
             }
             if ((SellOffice == null)) {
-                this.Adapter.InsertCommand.Parameters[67].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[67].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[67].Value = ((object)(SellOffice));
             }
             if ((SellAgent == null)) {
-                this.Adapter.InsertCommand.Parameters[68].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[68].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[68].Value = ((object)(SellAgent));
@@ -533,37 +533,37 @@ namespace BestPropX.Prop1DataSetTableAdapters {
             // ID, for services 1, 2 and 3. Swapping a pair here swaps the stored columns without
             // any error.
             if ((MLS1 == null)) {
-                this.Adapter.InsertCommand.Parameters[69].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[69].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[69].Value = ((object)(MLS1));
             }
             if ((MLS1IDNo == null)) {
-                this.Adapter.InsertCommand.Parameters[70].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[70].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[70].Value = ((object)(MLS1IDNo));
             }
             if ((MLS2 == null)) {
-                this.Adapter.InsertCommand.Parameters[71].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[71].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[71].Value = ((object)(MLS2));
             }
             if ((MLS2IDNo == null)) {
-                this.Adapter.InsertCommand.Parameters[72].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[72].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[72].Value = ((object)(MLS2IDNo));
             }
             if ((MLS3 == null)) {
-                this.Adapter.InsertCommand.Parameters[73].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[73].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[73].Value = ((object)(MLS3));
             }
             if ((MLS3IDNo == null)) {
-                this.Adapter.InsertCommand.Parameters[74].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[74].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[74].Value = ((object)(MLS3IDNo));
@@ -575,19 +575,19 @@ namespace BestPropX.Prop1DataSetTableAdapters {
             // with a count of string arguments only, so count carefully when adding fields near
             // here.
             if ((Search1Value == null)) {
-                this.Adapter.InsertCommand.Parameters[76].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[76].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[76].Value = ((object)(Search1Value));
             }
             if ((DataPath1 == null)) {
-                this.Adapter.InsertCommand.Parameters[77].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[77].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[77].Value = ((object)(DataPath1));
             }
             if ((ForeColor1 == null)) {
-                this.Adapter.InsertCommand.Parameters[78].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[78].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[78].Value = ((object)(ForeColor1));
@@ -596,7 +596,7 @@ namespace BestPropX.Prop1DataSetTableAdapters {
             // insert command must declare exactly this many parameters, or the index assignment
             // throws before anything is sent.
             if ((NetworkVersion == null)) {
-                this.Adapter.InsertCommand.Parameters[79].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[79].Value = global::System.DBNull.Value;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[79].Value = ((object)(NetworkVersion));
