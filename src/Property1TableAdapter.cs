@@ -618,13 +618,11 @@ namespace BestPropX.Prop1DataSetTableAdapters {
             // The try block covers only the execute step, so that the connection is restored on
             // every path out of it, including a failed insert.
             try {
-                int updateCount;
                 // ExecuteNonQuery returns the number of rows affected. For this single-row insert
                 // that is normally 1. A provider error, such as a failed type conversion or a
                 // constraint violation, is thrown from here and passes through to the caller after
                 // the finally block runs.
-                updateCount = this.Adapter.InsertCommand.ExecuteNonQuery();
-                returnValue = updateCount;
+                returnValue = this.Adapter.InsertCommand.ExecuteNonQuery();
             }
             finally {
                 // The connection is closed only if it was fully Closed on entry. A connection the
